@@ -65,11 +65,18 @@ namespace OneClickLaunch
         private void bt_launch_Click(object sender, RoutedEventArgs e)
         {
             //Lancement de toutes les applications
-            foreach (string item in lv_application.Items)
+            try
             {
-                // Entries start in list order; a path that no longer exists throws here and stops
-                // the remaining launches.
-                System.Diagnostics.Process.Start(item);
+                foreach (string item in lv_application.Items)
+                {
+                    // Entries start in list order; a path that no longer exists or a blank entry
+                    // throws here, stops the remaining launches and is reported below.
+                    System.Diagnostics.Process.Start(item);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message + "\n" + ex.Source + "\n" + ex.StackTrace);
             }
         }
 
